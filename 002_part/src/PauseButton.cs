@@ -1,0 +1,70 @@
+using UnityEngine;
+
+public class PauseButton : MonoBehaviour {
+
+	public GameObject restartButton;
+	public GameObject smallPlayButton;
+	public GameObject menuButton;
+	public GameObject blackLine;
+	public GameObject HelpButton;
+	public GameObject UndoButton;
+	int LevelName;
+	GameObject ScoreText;
+	GameObject undo;
+	// Use this for initialization
+	void Start () {
+		 LevelName = int.Parse(Application.loadedLevelName);
+		if (LevelName <= 200) {
+				ScoreText = GameObject.Find ("txtCounter");
+		}
+		GameObject temp = GameObject.Find ("PauseButton");
+		if(temp!=null)
+		temp.SetActive(false);
+		undo = GameObject.Find ("Undo");
+		if (int.Parse (Application.loadedLevelName) > 4)
+		{
+			undo.gameObject.GetComponent<Animator>().enabled=false;
+		}
+	}
+
+	void OnMouseDown()
+	{
+		if(PlayerPrefs.GetInt("SoundBoolean")==0)
+		{
+			gameObject.GetComponent<AudioSource>().Play ();
+			gameObject.GetComponent<SpriteRenderer> ().enabled = false;
+			gameObject.GetComponent<CircleCollider2D> ().enabled = false;
+			restartButton.SetActive (true);
+			smallPlayButton.SetActive (true);
+
+			menuButton.SetActive (true);
+			blackLine.SetActive (true);
+			UndoButton.SetActive(false);
+			Time.timeScale=0;
+			if(PlayerPrefs.GetInt("InAppAddUnlock")!=1)
+			{
+				AdmobVNTIS_Interstitial._showInterstitialImmediately();
+			}
+			
+		}
+		else if(PlayerPrefs.GetInt("SoundBoolean")==1)
+		{
+			gameObject.GetComponent<SpriteRenderer> ().enabled = false;
+			gameObject.GetComponent<CircleCollider2D> ().enabled = false;
+			restartButton.SetActive (true);
+			smallPlayButton.SetActive (true);
+			menuButton.SetActive (true);
+			blackLine.SetActive (true);
+			
+			Time.timeScale=0;
+			if(PlayerPrefs.GetInt("InAppAddUnlock")!=1)
+			{
+				AdmobVNTIS_Interstitial._showInterstitialImmediately();
+			}
+		}
+	}
+	void Update()
+	{
+	}
+	
+}
