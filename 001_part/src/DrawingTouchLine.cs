@@ -33,7 +33,7 @@ public class DrawingTouchLine : MonoBehaviour
 			emptyPos.position = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 		}
 		int index0 = 0;
-		Touch[] touchArray = Input.touches;
+		Touch[] touchArray = touches();
 		for (int inductionVariable0 = touchArray.Length; index0 < inductionVariable0; index0++)
 		{
 			Touch touch = touchArray[index0];
@@ -76,6 +76,14 @@ public class DrawingTouchLine : MonoBehaviour
 				}
 			}
 		}
+	}
+
+	/// <summary>
+	/// The touches this drawer follows; the mouse drawers give the left button as one touch.
+	/// </summary>
+	protected virtual Touch[] touches()
+	{
+		return Input.touches;
 	}
 
 	void createLine()

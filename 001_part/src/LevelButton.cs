@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 [Serializable]
-public class LevelButton : MonoBehaviour
+public partial class LevelButton : MonoBehaviour
 {
 	public Animation curtain;
 	float time = 1f;

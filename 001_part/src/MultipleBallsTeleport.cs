@@ -4,6 +4,10 @@ using UnityEngine;
 public class MultipleBallsTeleport : MonoBehaviour
 {
 	public GameObject otherTeleport;
+	/// <summary>
+	/// The other part's name for otherTeleport.
+	/// </summary>
+	public GameObject otherObject { get { return otherTeleport; } set { otherTeleport = value; } }
 	public virtual void OnTriggerEnter2D(Collider2D collider)
 	{
 		// Moves a ball onto the paired teleport and plays both animations.
@@ -23,5 +27,23 @@ public class MultipleBallsTeleport : MonoBehaviour
 				collider.gameObject.tag = "Untagged";
 			}
 		}
+		// Big balls move the same way but keep their tags.
+		if (collider.gameObject.tag == "YellowBigBall" || collider.gameObject.tag == "BlueBigBall" || collider.gameObject.tag == "BlackBigBall") 
+		{
+						
+						if (PlayerPrefs.GetInt ("SoundBoolean") == 0) {
+								gameObject.GetComponent<AudioSource> ().Play ();	
+						}
+				gameObject.GetComponent<Animation>().Play ();
+				otherTeleport.gameObject.GetComponent<Animation>().Play ();
+						collider.transform.position = otherTeleport.transform.position;
+						if (collider.gameObject.tag == "BlueBigBall") {
+								collider.gameObject.tag = "BlueBigBall";
+						} else if (collider.gameObject.tag == "YellowBigBall") {
+								collider.gameObject.tag = "YellowBigBall";
+						} else if (collider.gameObject.tag == "BlackBigBall") {
+				collider.gameObject.tag = "BlackBigBall";
+						}
+				}
 	}
 }

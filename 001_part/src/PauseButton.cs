@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class PauseButton : MonoBehaviour
+public partial class PauseButton : MonoBehaviour
 {
 	public GameObject restartButton;
 	public GameObject smallPlayButton;

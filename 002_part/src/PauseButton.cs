@@ -1,11 +1,7 @@
 using UnityEngine;
 
-public class PauseButton : MonoBehaviour {
+public partial class PauseButton : MonoBehaviour {
 
-	public GameObject restartButton;
-	public GameObject smallPlayButton;
-	public GameObject menuButton;
-	public GameObject blackLine;
 	public GameObject HelpButton;
 	public GameObject UndoButton;
 	int LevelName;

@@ -9,6 +9,7 @@ public class creatingBalls : MonoBehaviour {
 
 	void Start () {
 		delayFlag = true;
+		StartCoroutine (delay ());
 	}
 	
 	// Update is called once per frame
