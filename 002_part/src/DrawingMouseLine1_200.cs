@@ -3,6 +3,6 @@ using UnityEngine;
 /// <summary>
 /// The mouse line drawer that LineTool enables on levels up to 200.
 /// </summary>
-public class DrawingMouseLine1_200 : DrawingMouseLine
+public class DrawingMouseLine1_200 : DrawingMouseLineBase
 {
 }

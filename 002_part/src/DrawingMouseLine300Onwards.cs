@@ -3,6 +3,6 @@ using UnityEngine;
 /// <summary>
 /// The mouse line drawer that LineTool enables on levels over 300.
 /// </summary>
-public class DrawingMouseLine300Onwards : DrawingMouseLine
+public class DrawingMouseLine300Onwards : DrawingMouseLineBase
 {
 }

@@ -3,6 +3,6 @@ using UnityEngine;
 /// <summary>
 /// The mouse line drawer that LineTool enables on level 216.
 /// </summary>
-public class DrawingMouseLineBlack : DrawingMouseLine
+public class DrawingMouseLineBlack : DrawingMouseLineBase
 {
 }
