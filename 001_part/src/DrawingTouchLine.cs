@@ -103,7 +103,7 @@ public class DrawingTouchLine : MonoBehaviour
 	{
 		if (Vector2.Distance(emptyPos.position, Camera.main.ScreenToWorldPoint(Input.mousePosition)) < 0.08f)
 		{
-			Destroy(line);
+			Destroy(line.gameObject);
 		}
 		if (Vector2.Distance(emptyPos.position, Camera.main.ScreenToWorldPoint(Input.mousePosition)) >= 0.08f)
 		{

@@ -59,7 +59,7 @@ public class TargetController : MonoBehaviour
         else 
         ((UnityEngine.UI.Text)GameObject.Find("txtCounter").GetComponent(typeof(UnityEngine.UI.Text))).text = "0";
         
-        if(score == 10)
+        if(score >= 10 && score < 20)
         {
             // Saving the next level's name as 1 marks it unlocked.
             PlayerPrefs.SetInt (nameNextLevel, 1);

@@ -51,7 +51,7 @@ public partial class PauseButton : MonoBehaviour {
 			smallPlayButton.SetActive (true);
 			menuButton.SetActive (true);
 			blackLine.SetActive (true);
-			
+			UndoButton.SetActive(false);
 			Time.timeScale=0;
 			if(PlayerPrefs.GetInt("InAppAddUnlock")!=1)
 			{

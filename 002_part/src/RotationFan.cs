@@ -9,6 +9,6 @@ public class RotationFan : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		this.gameObject.transform.rotation = Quaternion.Euler (0, 0, 100);
+		this.gameObject.transform.Rotate (0, 0, 100 * Time.deltaTime);
 	}
 }

@@ -42,7 +42,7 @@ public class TargetControllerAfter200 : MonoBehaviour {
         levelName = Application.loadedLevelName;
         RemainingBalls.text = score.ToString("Total:" + score);
         level_Value.text = "Level: " + levelName.ToString();
-        if (score == 10)
+        if (score >= 10 && score < 20)
         {
             PlayerPrefs.SetInt(NameNextLevel, 1);
             if (PlayerPrefs.GetInt("SoundBoolean") == 0)

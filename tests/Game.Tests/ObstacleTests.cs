@@ -18,7 +18,7 @@ public class ObstacleTests
 		Engine.Step(25);
 		float x = slider.transform.position.x;
 		Assert.InRange(x, -4, 4);
-		Assert.Equal(100, fan.transform.rotation.eulerAngles.z, 3);
+		Assert.Equal(50, fan.transform.rotation.eulerAngles.z, 3);
 		Assert.Equal(90, spinner.transform.rotation.eulerAngles.y, 3);
 		Assert.InRange(mover.transform.position.x, 2.3f, 2.4f);
 		Assert.Equal(1, block.transform.position.y, 3);

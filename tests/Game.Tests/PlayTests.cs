@@ -89,11 +89,14 @@ public class PlayTests
 	}
 
 	[Fact]
-	public void Winning_level_400_goes_to_the_menu()
+	public void Winning_level_400_goes_to_the_menu_even_when_two_balls_land_in_one_frame()
 	{
 		TargetController target = OneTargetLevel("400");
-		for (int i = 0; i < 10; i++)
+		for (int i = 0; i < 9; i++)
 			Host.Hit(target, Host.Tagged("Ball", "Ball"));
+		Engine.Step();
+		Host.Hit(target, Host.Tagged("Ball", "Ball"));
+		Host.Hit(target, Host.Tagged("Ball", "Ball"));
 		Host.StepUntilLoaded("Menu", 55);
 	}
 
@@ -111,7 +114,7 @@ public class PlayTests
 		Engine.Step();
 		Assert.Equal("Total:3", balls.text);
 		Assert.Equal("Level: 201", level.text);
-		for (int i = 0; i < 7; i++)
+		for (int i = 0; i < 8; i++)
 			Host.Hit(target, Host.Tagged("Ball", "Ball"));
 		Engine.Step();
 		Assert.False(balls.enabled);
