@@ -37,7 +37,7 @@ public class DrawingTouchLine : MonoBehaviour
 		for (int inductionVariable0 = touchArray.Length; index0 < inductionVariable0; index0++)
 		{
 			Touch touch = touchArray[index0];
-			if (touch.phase == UnityEngine.TouchPhase.Began)
+			if (touch.phase == TouchPhase.Began)
 			{
 				empty = false;
 				// A second finger's Began does not start a new line while one is still open.
@@ -49,7 +49,7 @@ public class DrawingTouchLine : MonoBehaviour
 					startPos = mousePos;
 				}
 			}
-			else if (touch.phase == UnityEngine.TouchPhase.Ended)
+			else if (touch.phase == TouchPhase.Ended)
 			{
 				empty = true;
 				if (line)
@@ -64,7 +64,7 @@ public class DrawingTouchLine : MonoBehaviour
 					line = null;
 				}
 			}
-			if (touch.phase == UnityEngine.TouchPhase.Moved && line)
+			if (touch.phase == TouchPhase.Moved && line)
 			{
 				mousePos = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 				mousePos.z = 0f;

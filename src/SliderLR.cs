@@ -93,7 +93,7 @@ public class SliderLR : MonoBehaviour
         // A SoundBoolean of 0 means sound is on; the mute toggle stores 1 to silence it.
         if(PlayerPrefs.GetInt ("SoundBoolean") == 0)
         GetComponent<AudioSource>().Play ();
-        ((SpriteRenderer)GetComponent(typeof (SpriteRenderer))).color = new Color(0.6f, 0.6f, 0.6f, 1);
+        GetComponent<SpriteRenderer>().color = new Color(0.6f, 0.6f, 0.6f, 1);
         // Without this, a release that had no matching press would move nothing.
         empty = true;
     }
@@ -107,7 +107,7 @@ public class SliderLR : MonoBehaviour
         // Holds true only so the checks below read alike; each block tests "piece is active and
         // step still armed".
         bool aux = true;
-        ((SpriteRenderer)GetComponent(typeof (SpriteRenderer))).color = new Color (1, 1, 1, 1);
+        GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 1);
         
         //The left block system
         if (gameObject.name == "LeftSlider")

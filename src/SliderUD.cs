@@ -17,14 +17,14 @@ public class SliderUD : MonoBehaviour
         if (gameObject.name == "SliderUp")
         {
             if(PlayerPrefs.GetInt ("SoundBoolean") == 0)
-            ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play ();
+            gameObject.GetComponent<AudioSource>().Play ();
             startScreen.Play("StartScreenOpen");
         }
             
         if (gameObject.name == "SliderDown")
         {
             if(PlayerPrefs.GetInt ("SoundBoolean") == 0)
-            ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play ();
+            gameObject.GetComponent<AudioSource>().Play ();
             startScreen.Play("StartScreenClosure");
         }
     } 

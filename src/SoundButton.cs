@@ -22,13 +22,13 @@ public class SoundButton : MonoBehaviour
         if (PlayerPrefs.GetInt ("SoundBoolean") == 0)
         {
             numberOfTouch = 0;
-            ((SpriteRenderer)GetComponent(typeof(SpriteRenderer))).color = new Color (1, 1, 1, 1);
+            GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 1);
         }
 		
 		if (PlayerPrefs.GetInt ("SoundBoolean") == 1)
         {
             numberOfTouch = 1;
-            ((SpriteRenderer)GetComponent(typeof(SpriteRenderer))).color = new Color (1, 1, 1, 0.1f);
+            GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 0.1f);
         }
 	}
 	
@@ -42,7 +42,7 @@ public class SoundButton : MonoBehaviour
             numberOfTouch = 1;
             // Played before the flag is read elsewhere, so the mute click itself still sounds.
             GetComponent<AudioSource>().Play ();
-            ((SpriteRenderer)GetComponent(typeof(SpriteRenderer))).color = new Color (1, 1, 1, 0.3F);
+            GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 0.3F);
 			
             PlayerPrefs.SetInt ("SoundBoolean", 1);
             // Save writes the choice to disk at once instead of waiting for a normal quit.
@@ -53,7 +53,7 @@ public class SoundButton : MonoBehaviour
         {
             temp = 1;
             numberOfTouch = 0;
-            ((SpriteRenderer)GetComponent(typeof(SpriteRenderer))).color = new Color (1, 1, 1, 1);
+            GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 1);
 			
             PlayerPrefs.SetInt ("SoundBoolean", 0);
             PlayerPrefs.Save ();

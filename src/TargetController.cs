@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// Counts "Ball" hits; at 10 it unlocks the next level, closes the curtain and loads that level.
@@ -21,7 +22,7 @@ public class TargetController : MonoBehaviour
     //Launch on the show
     public void Start()
     {
-        ((UnityEngine.UI.Text)GameObject.Find("txtCounter").GetComponent(typeof(UnityEngine.UI.Text))).text = "Peas: 10";
+        GameObject.Find("txtCounter").GetComponent<Text>().text = "Peas: 10";
         
         // Scene names must be integers, or int.Parse throws. Example: "57" gives "58", and "400"
         // goes to "Menu".
@@ -41,10 +42,10 @@ public class TargetController : MonoBehaviour
         if(collider.gameObject.tag == "Ball")
         {
             if(PlayerPrefs.GetInt ("SoundBoolean") == 0)
-            ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play ();
+            gameObject.GetComponent<AudioSource>().Play ();
 			
             score++;
-            ((Animation)rhombus.GetComponent(typeof(Animation))).Play();
+            rhombus.GetComponent<Animation>().Play();
         }
     }
     
@@ -54,10 +55,10 @@ public class TargetController : MonoBehaviour
     public void Update()
     {
         if(score <= 9)
-        ((UnityEngine.UI.Text)GameObject.Find("txtCounter").GetComponent(typeof(UnityEngine.UI.Text))).text = "Total: " + (10 - score);
+        GameObject.Find("txtCounter").GetComponent<Text>().text = "Total: " + (10 - score);
        
         else 
-        ((UnityEngine.UI.Text)GameObject.Find("txtCounter").GetComponent(typeof(UnityEngine.UI.Text))).text = "0";
+        GameObject.Find("txtCounter").GetComponent<Text>().text = "0";
         
         if(score >= 10 && score < 20)
         {
@@ -65,9 +66,9 @@ public class TargetController : MonoBehaviour
             PlayerPrefs.SetInt (nameNextLevel, 1);
             
 			if(PlayerPrefs.GetInt ("SoundBoolean") == 0)
-            ((AudioSource)rhombus.GetComponent(typeof(AudioSource))).Play();
+            rhombus.GetComponent<AudioSource>().Play();
             
-			((SpriteRenderer)rhombus.GetComponent(typeof(SpriteRenderer))).color = new Color (0.44f, 0.69f, 0.11f, 1);
+			rhombus.GetComponent<SpriteRenderer>().color = new Color (0.44f, 0.69f, 0.11f, 1);
             curtain.Play("CurtainClosure");
             time = 1;
             // Jumping past 10 stops the win block from firing again and keeps the label at "0".

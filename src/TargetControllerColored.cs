@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// Per-colour target that counts hits from balls tagged ballTag, capped at 10; it does not load any
@@ -19,7 +20,7 @@ public class TargetControllerColored : MonoBehaviour
 		if(collider.gameObject.tag == ballTag)
 		{
 			if(PlayerPrefs.GetInt ("SoundBoolean") == 0)
-			((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play ();
+			gameObject.GetComponent<AudioSource>().Play ();
 			
 			// Capped at 10, so extra hits leave the count and the label at 10.
 			if(currentBallScore < 10)
@@ -27,15 +28,15 @@ public class TargetControllerColored : MonoBehaviour
 			
 			// Turns green from the 10th hit onward.
 			if(currentBallScore > 9)
-			((SpriteRenderer)rhombus.GetComponent(typeof(SpriteRenderer))).color = new Color (0.44f,  0.69f, 0.11f, 1);
+			rhombus.GetComponent<SpriteRenderer>().color = new Color (0.44f,  0.69f, 0.11f, 1);
 			
-			((Animation)rhombus.GetComponent(typeof(Animation))).Play();
+			rhombus.GetComponent<Animation>().Play();
 			 
 			 if(currentBallScore <= 9)
-			((UnityEngine.UI.Text)GameObject.Find("txtCounter").GetComponent(typeof(UnityEngine.UI.Text))).text = "Peas: " + currentBallScore;
+			GameObject.Find("txtCounter").GetComponent<Text>().text = "Peas: " + currentBallScore;
 			
 			else 
-			((UnityEngine.UI.Text)GameObject.Find("txtCounter").GetComponent(typeof(UnityEngine.UI.Text))).text = "Peas: 10";
+			GameObject.Find("txtCounter").GetComponent<Text>().text = "Peas: 10";
 		}
 	}
 }

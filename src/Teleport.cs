@@ -16,10 +16,10 @@ public class Teleport : MonoBehaviour
         if(collider.gameObject.tag == "Ball" || collider.gameObject.tag == "YellowBall" || collider.gameObject.tag == "ZincBall")
         {
             if(PlayerPrefs.GetInt ("SoundBoolean") == 0) 
-            ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play();
+            gameObject.GetComponent<AudioSource>().Play();
 
-            ((Animation)gameObject.GetComponent(typeof(Animation))).Play();
-            ((Animation)otherTeleport.GetComponent(typeof(Animation))).Play();
+            gameObject.GetComponent<Animation>().Play();
+            otherTeleport.GetComponent<Animation>().Play();
             // Only the position changes; the ball keeps its velocity.
             collider.transform.position = otherTeleport.transform.position;
 
