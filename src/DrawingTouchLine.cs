@@ -14,12 +14,9 @@ public class DrawingTouchLine : MonoBehaviour
 	Vector3 endPos;
 	public Transform emptyPos;
 	bool empty = true;
-	bool d = true;
 	public Material lineMaterial;
 	public virtual void Update()
 	{
-		bool flag = true;
-		DrawingTouchLine drawingTouchLine = this;
 		// Input is ignored while the game is paused with timeScale at zero.
 		if (Time.timeScale <= 0)
 		{
@@ -28,22 +25,19 @@ public class DrawingTouchLine : MonoBehaviour
 		mousePos = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 		// The anchor follows the pointer only when no touch is held. During a touch it keeps the
 		// press point, so the distance checks below measure how far the finger has dragged.
-		if (empty == flag)
+		if (empty)
 		{
 			emptyPos.position = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 		}
-		int index0 = 0;
-		Touch[] touchArray = touches();
-		for (int inductionVariable0 = touchArray.Length; index0 < inductionVariable0; index0++)
+		foreach (Touch touch in touches())
 		{
-			Touch touch = touchArray[index0];
 			if (touch.phase == TouchPhase.Began)
 			{
 				empty = false;
 				// A second finger's Began does not start a new line while one is still open.
 				if (line == null)
 				{
-					drawingTouchLine.createLine();
+					createLine();
 					mousePos.z = 0f;
 					line.SetPosition(0, mousePos);
 					startPos = mousePos;
@@ -58,7 +52,7 @@ public class DrawingTouchLine : MonoBehaviour
 					mousePos.z = 0f;
 					line.SetPosition(1, mousePos);
 					endPos = mousePos;
-					drawingTouchLine.addColliderToLine();
+					addColliderToLine();
 					// Clearing the reference lets the next Began create a new line. The finished
 					// line stays in the scene.
 					line = null;

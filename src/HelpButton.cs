@@ -13,7 +13,7 @@ public class HelpButton : MonoBehaviour
     /// Set in Start to the SDK's shared rewarded video instance. OnMouseDown reads it, so a tap
     /// before Start has run would find it null.
     /// </summary>
-    private RewardBasedVideoAd rewardBeasedVideoAd;
+    private RewardBasedVideoAd rewardBasedVideoAd;
     /// <summary>
     /// The empty delegate means invoking this event never needs a null check, even with no
     /// subscribers. It is separate from the SDK's own OnAdRewarded event, which is the one Start
@@ -27,11 +27,11 @@ public class HelpButton : MonoBehaviour
     {
         // RewardBasedVideoAd.Instance is one shared object for the whole app, so every HelpButton
         // works with the same ad.
-        this.rewardBeasedVideoAd = RewardBasedVideoAd.Instance;
+        this.rewardBasedVideoAd = RewardBasedVideoAd.Instance;
         // The handler is attached before the first load request, so it is in place before any ad
         // can be shown and rewarded. Each run of Start adds one more subscription to the shared
         // instance.
-        rewardBeasedVideoAd.OnAdRewarded += HandleOnAdRewarded;
+        rewardBasedVideoAd.OnAdRewarded += HandleOnAdRewarded;
         // Starts loading at scene start so an ad is more likely to be ready by the time the player
         // taps.
         this.RequestRewardBasedVideo();
@@ -45,12 +45,9 @@ public class HelpButton : MonoBehaviour
     	// The ad unit id tells the ad service which slot the ad is requested for. It must match
     	// the ad unit set up for this app and platform.
     	string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
-    	// This local hides the field of the same name. Both refer to the shared singleton, so
-    	// loading through either one affects the same ad.
-    	RewardBasedVideoAd rewardBeasedVideoAd = RewardBasedVideoAd.Instance;
         // A plain request with no targeting or extra settings.
         AdRequest request = new AdRequest.Builder().Build();
-        rewardBeasedVideoAd.LoadAd(request, adUnitId);
+        RewardBasedVideoAd.Instance.LoadAd(request, adUnitId);
      
     }
 
@@ -62,12 +59,12 @@ public class HelpButton : MonoBehaviour
     {
         // IsLoaded is false while a load is still pending and after a failed load, so both cases
         // go to the else branch.
-        if (this.rewardBeasedVideoAd.IsLoaded())
+        if (this.rewardBasedVideoAd.IsLoaded())
         {
             // Showing does not give the reward. The reward arrives later through
             // HandleOnAdRewarded, and only if the SDK decides the player earned it. Closing the ad
             // early opens no video.
-            this.rewardBeasedVideoAd.Show();
+            this.rewardBasedVideoAd.Show();
         }
         else
         {
@@ -85,8 +82,6 @@ public class HelpButton : MonoBehaviour
         /// </summary>
         public void HandleOnAdRewarded(object sender, Reward args)
         {
-            string type = args.Type;
-            double amount = args.Amount;
           // The video is chosen from the scene that is loaded when the reward arrives, not the
           // scene that was loaded when the button was tapped.
           openSolutionVideo();

@@ -3,6 +3,6 @@ using UnityEngine;
 public partial class LevelButton : MonoBehaviour {
 	void Awake()
 	{
-		nameLevel =  gameObject.name.Trim(new char[]{'L','e','v','e','l','B','u','t','t','o','n'}).ToString();
+		nameLevel =  gameObject.name.Trim(new char[]{'L','e','v','e','l','B','u','t','t','o','n'});
 	}
 }

@@ -35,7 +35,7 @@ public class MultipleBallsTeleport : MonoBehaviour
 								gameObject.GetComponent<AudioSource> ().Play ();	
 						}
 				gameObject.GetComponent<Animation>().Play ();
-				otherTeleport.gameObject.GetComponent<Animation>().Play ();
+				otherTeleport.GetComponent<Animation>().Play ();
 						collider.transform.position = otherTeleport.transform.position;
 						if (collider.gameObject.tag == "BlueBigBall") {
 								collider.gameObject.tag = "BlueBigBall";

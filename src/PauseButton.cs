@@ -19,7 +19,7 @@ public partial class PauseButton : MonoBehaviour {
 		undo = GameObject.Find ("Undo");
 		if (int.Parse (Application.loadedLevelName) > 4)
 		{
-			undo.gameObject.GetComponent<Animator>().enabled=false;
+			undo.GetComponent<Animator>().enabled=false;
 		}
 	}
 

@@ -17,12 +17,11 @@ public class SelectControl : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool flag = true;
-		if (touch == flag && !mouse)
+		if (touch && !mouse)
 		{
 			PlayerPrefs.SetInt("Control", 1);
 		}
-		if (mouse == flag && !touch)
+		if (mouse && !touch)
 		{
 			PlayerPrefs.SetInt("Control", 2);
 		}

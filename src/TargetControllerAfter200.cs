@@ -14,8 +14,7 @@ public class TargetControllerAfter200 : MonoBehaviour {
     {
         if (Application.loadedLevelName != "400")
         {
-            int ApplicationLoadedLevelName = int.Parse(Application.loadedLevelName);
-            NameNextLevel = (ApplicationLoadedLevelName + 1).ToString();
+            NameNextLevel = (int.Parse(Application.loadedLevelName) + 1).ToString();
         }
         else if (Application.loadedLevelName == "400")
         {
@@ -41,7 +40,7 @@ public class TargetControllerAfter200 : MonoBehaviour {
     {
         levelName = Application.loadedLevelName;
         RemainingBalls.text = score.ToString("Total:" + score);
-        level_Value.text = "Level: " + levelName.ToString();
+        level_Value.text = "Level: " + levelName;
         if (score >= 10 && score < 20)
         {
             PlayerPrefs.SetInt(NameNextLevel, 1);

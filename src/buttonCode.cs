@@ -8,7 +8,7 @@ public class buttonCode : MonoBehaviour {
 	void Start()
 	{
 		quit.SetActive(false);
-		AdmobVNTIS_Interstitial adAds = AdmobVNTIS_Interstitial._get();
+		AdmobVNTIS_Interstitial._get();
 
 		rateUs_Value = PlayerPrefs.GetInt ("rateUsKey") + 1;
 

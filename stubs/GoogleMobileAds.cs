@@ -14,8 +14,6 @@ namespace GoogleMobileAds.Api
 
 	public class Reward : EventArgs
 	{
-		public string Type { get; set; }
-		public double Amount { get; set; }
 	}
 
 	public class RewardBasedVideoAd
@@ -32,7 +30,7 @@ namespace GoogleMobileAds.Api
 			if (!loaded)
 				return;
 			loaded = false;
-			OnAdRewarded?.Invoke(this, new Reward { Type = "reward", Amount = 1 });
+			OnAdRewarded?.Invoke(this, new Reward());
 		}
 	}
 }
