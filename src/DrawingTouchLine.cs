@@ -109,23 +109,23 @@ public class DrawingTouchLine : MonoBehaviour
 			BoxCollider2D boxCollider = new GameObject("Collider").AddComponent<BoxCollider2D>();
 			boxCollider.gameObject.AddComponent<LineRemoval>();
 			boxCollider.transform.parent = line.transform;
-			float num1 = Vector3.Distance(startPos, endPos);
-			boxCollider.size = new Vector3(num1, 0.07f, 1f);
+			float length = Vector3.Distance(startPos, endPos);
+			boxCollider.size = new Vector3(length, 0.07f, 1f);
 			// The box is centred on the midpoint, e.g. (0,0) and (2,2) give (1,1).
 			Vector3 position = (startPos + endPos) / 2f;
 			boxCollider.transform.position = position;
 			// This is the absolute slope. A purely vertical drag divides by zero and gives
 			// infinity, and Atan of that is 90 degrees.
-			float num2 = Mathf.Abs(startPos.y - endPos.y) / Mathf.Abs(startPos.x - endPos.x);
+			float slope = Mathf.Abs(startPos.y - endPos.y) / Mathf.Abs(startPos.x - endPos.x);
 			// The slope is negated when the line falls from left to right, so the angle keeps its
 			// sign.
 			if (startPos.y < endPos.y && startPos.x > endPos.x || endPos.y < startPos.y && endPos.x > startPos.x)
 			{
-				num2 *= -1;
+				slope *= -1;
 			}
 			// This converts radians to degrees. A slope of 1 gives 45.
-			float num3 = 57.29578f * Mathf.Atan(num2);
-			boxCollider.transform.Rotate(0f, 0f, num3);
+			float angle = 57.29578f * Mathf.Atan(slope);
+			boxCollider.transform.Rotate(0f, 0f, angle);
 		}
 	}
 }

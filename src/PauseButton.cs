@@ -4,18 +4,18 @@ public partial class PauseButton : MonoBehaviour {
 
 	public GameObject HelpButton;
 	public GameObject UndoButton;
-	int LevelName;
+	int levelNumber;
 	GameObject ScoreText;
 	GameObject undo;
 	// Use this for initialization
 	void Start () {
-		 LevelName = int.Parse(Application.loadedLevelName);
-		if (LevelName <= 200) {
+		 levelNumber = int.Parse(Application.loadedLevelName);
+		if (levelNumber <= 200) {
 				ScoreText = GameObject.Find ("txtCounter");
 		}
-		GameObject temp = GameObject.Find ("PauseButton");
-		if(temp!=null)
-		temp.SetActive(false);
+		GameObject pauseButton = GameObject.Find ("PauseButton");
+		if(pauseButton!=null)
+		pauseButton.SetActive(false);
 		undo = GameObject.Find ("Undo");
 		if (int.Parse (Application.loadedLevelName) > 4)
 		{

@@ -14,7 +14,7 @@ public class SoundButton : MonoBehaviour
     /// Cooldown; clicks are ignored until it falls to 0 or below. Starting at 1 means roughly 10
     /// frames pass before the first click works.
     /// </summary>
-    private float temp = 1;
+    private float cooldown = 1;
 
     public void Start()
     {
@@ -36,9 +36,9 @@ public class SoundButton : MonoBehaviour
     {
         // Muting resets the cooldown to 1, so the unmute check below fails in the same click and
         // each press toggles only once.
-        if (temp <= 0 && numberOfTouch == 0)
+        if (cooldown <= 0 && numberOfTouch == 0)
         {
-            temp = 1;
+            cooldown = 1;
             numberOfTouch = 1;
             // Played before the flag is read elsewhere, so the mute click itself still sounds.
             GetComponent<AudioSource>().Play ();
@@ -49,9 +49,9 @@ public class SoundButton : MonoBehaviour
             PlayerPrefs.Save ();
         }
 				
-        if (temp <= 0 && numberOfTouch == 1)
+        if (cooldown <= 0 && numberOfTouch == 1)
         {
-            temp = 1;
+            cooldown = 1;
             numberOfTouch = 0;
             GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 1);
 			
@@ -65,7 +65,7 @@ public class SoundButton : MonoBehaviour
     /// </summary>
     public void Update ()
     {
-        if(temp >= 0)
-        temp -= 0.1f;
+        if(cooldown >= 0)
+        cooldown -= 0.1f;
     }
 }

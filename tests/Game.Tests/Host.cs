@@ -22,7 +22,7 @@ static class Host
 		Application.quitCalled = false;
 		AdmobVNTIS_Interstitial.timesShown = 0;
 		UnityPurchasing.approvesPurchases = false;
-		LineTool._flag = false;
+		LineTool.lineSelected = false;
 		foreach (GameObject g in Object.FindObjectsOfType<GameObject>())
 			Object.Destroy(g);
 		Application.LoadLevel(level);
