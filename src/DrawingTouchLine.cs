@@ -124,7 +124,7 @@ public class DrawingTouchLine : MonoBehaviour
 				slope *= -1;
 			}
 			// This converts radians to degrees. A slope of 1 gives 45.
-			float angle = 57.29578f * Mathf.Atan(slope);
+			float angle = Mathf.Rad2Deg * Mathf.Atan(slope);
 			boxCollider.transform.Rotate(0f, 0f, angle);
 		}
 	}

@@ -15,7 +15,7 @@ public partial class LevelButton : MonoBehaviour
 		// and ignore taps.
 		if (PlayerPrefs.GetInt(nameLevel) == 1)
 		{
-			GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
+			GetComponent<SpriteRenderer>().color = Color.white;
 		}
 	}
 
@@ -35,7 +35,7 @@ public partial class LevelButton : MonoBehaviour
 			{
 				GetComponent<AudioSource>().Play();
 			}
-			GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
+			GetComponent<SpriteRenderer>().color = Color.white;
 			curtain.Play("CurtainClosure");
 			time = 0.1f;
 		}

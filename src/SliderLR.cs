@@ -104,7 +104,7 @@ public class SliderLR : MonoBehaviour
     /// </summary>
     public void OnMouseUp ()
     {
-        GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 1);
+        GetComponent<SpriteRenderer>().color = Color.white;
         
         //The left block system
         if (gameObject.name == "LeftSlider")

@@ -22,7 +22,7 @@ public class SoundButton : MonoBehaviour
         if (PlayerPrefs.GetInt ("SoundBoolean") == 0)
         {
             numberOfTouch = 0;
-            GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 1);
+            GetComponent<SpriteRenderer>().color = Color.white;
         }
 		
 		if (PlayerPrefs.GetInt ("SoundBoolean") == 1)
@@ -53,7 +53,7 @@ public class SoundButton : MonoBehaviour
         {
             cooldown = 1;
             numberOfTouch = 0;
-            GetComponent<SpriteRenderer>().color = new Color (1, 1, 1, 1);
+            GetComponent<SpriteRenderer>().color = Color.white;
 			
             PlayerPrefs.SetInt ("SoundBoolean", 0);
             PlayerPrefs.Save ();

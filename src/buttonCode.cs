@@ -56,16 +56,16 @@ public class buttonCode : MonoBehaviour {
                 if (quit.active)
 					{
 							quit.SetActive (false);
-				Levels.transform.localScale = new Vector3 (1, 1, 1);
-				StartScreen.transform.localScale = new Vector3 (1, 1, 1);
-				slide.transform.localScale = new Vector3 (1, 1, 1);
+				Levels.transform.localScale = Vector3.one;
+				StartScreen.transform.localScale = Vector3.one;
+				slide.transform.localScale = Vector3.one;
 					}
 					else
 					{
 							quit.SetActive (true);
-				Levels.transform.localScale = new Vector3 (0, 0, 0);
-				StartScreen.transform.localScale = new Vector3 (0, 0, 0);
-				slide.transform.localScale = new Vector3 (0, 0, 0);
+				Levels.transform.localScale = Vector3.zero;
+				StartScreen.transform.localScale = Vector3.zero;
+				slide.transform.localScale = Vector3.zero;
 					}
 				
 		}
