@@ -4,10 +4,6 @@ using UnityEngine;
 public class MultipleBallsTeleport : MonoBehaviour
 {
 	public GameObject otherTeleport;
-	/// <summary>
-	/// The other part's name for otherTeleport.
-	/// </summary>
-	public GameObject otherObject { get { return otherTeleport; } set { otherTeleport = value; } }
 	public virtual void OnTriggerEnter2D(Collider2D collider)
 	{
 		// Moves a ball onto the paired teleport and plays both animations.

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Drawing and removing lines by touch and by mouse (jobs 1 and 2).</summary>
+/// <summary>Drawing and removing lines by touch and by mouse.</summary>
 public class DrawingTests
 {
 	static DrawingTouchLine Camera()

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>The level menu, pause, sound and the main menu (jobs 6, 7, 8 and 11).</summary>
+/// <summary>The level menu, pause, sound and the main menu.</summary>
 public class MenuTests
 {
 	static LevelButton Button(string level)

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Moving and breaking obstacles, hidden tools and the tutorial pointer (job 12).</summary>
+/// <summary>Moving and breaking obstacles, hidden tools and the tutorial pointer.</summary>
 public class ObstacleTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
 
-/// <summary>Spawning balls, winning levels and teleports (jobs 3, 4 and 5).</summary>
+/// <summary>Spawning balls, winning levels and teleports.</summary>
 public class PlayTests
 {
 	static int Count(string name)

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.Purchasing;
 using Xunit;
 
-/// <summary>Help videos behind a rewarded ad, and the store (jobs 9 and 10).</summary>
+/// <summary>Help videos behind a rewarded ad, and the store.</summary>
 public class StoreTests
 {
 	[Fact]
